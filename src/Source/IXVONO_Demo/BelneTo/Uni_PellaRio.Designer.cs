@@ -348,6 +348,7 @@ namespace IXVONO.BelneTo
             this.eavCallResilt2.Name = "eavCallResilt2";
             this.eavCallResilt2.Size = new System.Drawing.Size(355, 21);
             this.eavCallResilt2.TabIndex = 56;
+            this.eavCallResilt2._eventEditValueChanged += new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EditValueChanged(this.eavCallResilt2__eventEditValueChanged);
             // 
             // tpBranch2Ticket2
             // 

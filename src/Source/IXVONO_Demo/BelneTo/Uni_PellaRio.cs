@@ -20,7 +20,7 @@ namespace IXVONO.BelneTo
                                     , eavName._EditorGetText()
                                     , eavTicket2Agent._EditorGetText()
                                     , eavTicket2Tel._EditorGetText()
-                                    , eavTicket2Mail.Text
+                                    , eavTicket2Mail._EditorGetText()
                                     , eavTicket2Subject._EditorGetText()
                                     , SevenCallBL.ExternalData.Auth.userData.user_login
                                     , DateTime.Now.ToLongDateString()
