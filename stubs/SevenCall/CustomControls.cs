@@ -13,11 +13,10 @@ namespace SevenCallClient.CustomControls
 
         public event OnSendMail _eventSendMail;
 
+        private readonly SimpleButton btnSend = new SimpleButton { Text = "Отправить", Size = new System.Drawing.Size(90, 20) };
+
         public MailPanel()
         {
-            SimpleButton btnSend = new SimpleButton { Text = "Отправить", Size = new System.Drawing.Size(90, 20) };
-            btnSend.Location = new System.Drawing.Point(Width - btnSend.Width - 5, 0);
-            btnSend.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnSend.Click += (s, e) =>
             {
                 if (_eventSendMail != null)
@@ -29,6 +28,13 @@ namespace SevenCallClient.CustomControls
         public int _Task_form_mail_id { get; set; }
 
         public bool _IsActivated { get; set; }
+
+        // The button stands at the right of the caption.
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            btnSend.Location = new System.Drawing.Point(Width - btnSend.Width - 5, 0);
+        }
     }
 
     // A memo whose text shows %oper_name% as the operator's name.
