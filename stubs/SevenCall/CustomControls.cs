@@ -13,16 +13,16 @@ namespace SevenCallClient.CustomControls
 
         public event OnSendMail _eventSendMail;
 
-        private readonly SimpleButton btnSend = new SimpleButton { Text = "Отправить", Size = new System.Drawing.Size(90, 20) };
+        private readonly SimpleButton _btnSend = new SimpleButton { Text = "Отправить", Size = new System.Drawing.Size(90, 20) };
 
         public MailPanel()
         {
-            btnSend.Click += (s, e) =>
+            _btnSend.Click += (s, e) =>
             {
                 if (_eventSendMail != null)
                     _eventSendMail();
             };
-            Controls.Add(btnSend);
+            Controls.Add(_btnSend);
         }
 
         public int _Task_form_mail_id { get; set; }
@@ -33,7 +33,7 @@ namespace SevenCallClient.CustomControls
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            btnSend.Location = new System.Drawing.Point(Width - btnSend.Width - 5, 0);
+            _btnSend.Location = new System.Drawing.Point(Width - _btnSend.Width - 5, 0);
         }
     }
 
