@@ -2,6 +2,7 @@
 // plain System.Windows.Forms, with only the members that the operator forms call.
 using System;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
@@ -48,6 +49,13 @@ namespace DevExpress.Utils
         {
             get { return _backColor; }
             set { _backColor = value; _changed(); }
+        }
+
+        // Gives the control this font where UseFont is set.
+        internal void ApplyFont(Control control)
+        {
+            if (Options.UseFont && Font != null)
+                control.Font = Font;
         }
     }
 

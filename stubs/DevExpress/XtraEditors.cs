@@ -63,8 +63,7 @@ namespace DevExpress.XtraEditors
         {
             ReadOnly = Properties.ReadOnly;
             AppearanceObject appearance = Properties.Appearance;
-            if (appearance.Options.UseFont && appearance.Font != null)
-                Font = appearance.Font;
+            appearance.ApplyFont(this);
             if (appearance.Options.UseTextOptions)
                 TextAlign = appearance.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center
                     : appearance.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
@@ -126,11 +125,7 @@ namespace DevExpress.XtraEditors
     {
         public LabelControl()
         {
-            Appearance = new AppearanceObject(() =>
-            {
-                if (Appearance.Options.UseFont && Appearance.Font != null)
-                    Font = Appearance.Font;
-            });
+            Appearance = new AppearanceObject(() => Appearance.ApplyFont(this));
         }
 
         public AppearanceObject Appearance { get; private set; }
@@ -182,11 +177,7 @@ namespace DevExpress.XtraEditors
         public RadioGroupProperties(RadioGroup owner)
         {
             Items = new RadioGroupItemCollection(owner);
-            Appearance = new AppearanceObject(() =>
-            {
-                if (Appearance.Options.UseFont && Appearance.Font != null)
-                    owner.Font = Appearance.Font;
-            });
+            Appearance = new AppearanceObject(() => Appearance.ApplyFont(owner));
         }
 
         public RadioGroupItemCollection Items { get; private set; }
