@@ -144,9 +144,10 @@ namespace IXVONO.BelneTo.Tests
             _form.Answer("eavControl23", 4);
             _form.Answer("eavLoginFisic", "petr7");
             _form.Answer("eavWorkAddrFisic", "Петров П.П.");
+            _form.Answer("eavControl32", "пр. Мира, 10, кв. 5");
             string mail = _form.SendMail("mbtnAddressWorkFisic");
             Assert.Contains("MAIL hist_id=42 mail_id=6\n", mail);
-            Assert.Contains("Subject: Работы по адресу\n1. Логин: petr7\n2. Адрес: Петров П.П.\n3. Оператор: ivanov\n", mail);
+            Assert.Contains("Subject: Работы по адресу\n1. Логин: petr7\n2. Адрес: пр. Мира, 10, кв. 5\n3. Оператор: ivanov\n", mail);
 
             _form.ShowPage("tcMain", 1);
             _form.Answer("eavControl11", 4);

@@ -2145,7 +2145,7 @@ namespace IXVONO.BelneTo
                 "1. Логин: ",
                 eavLoginFisic._EditorGetText(),
                 "\n2. Адрес: ",
-                eavWorkAddrFisic._EditorGetText(),
+                eavControl32._EditorGetText(),
                 "\n3. Оператор: ",
                 Utils.GetUserName()
             });
