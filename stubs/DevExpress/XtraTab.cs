@@ -1,7 +1,9 @@
 // Stand-in for the DevExpress tab control (DevExpress.XtraTab), which cannot be had here:
 // plain System.Windows.Forms, with only the members that the operator forms call.
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -36,7 +38,7 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : Control, ISupportInitialize
     {
         private readonly Panel _content = new Panel { Dock = DockStyle.Fill };
-        private readonly FlowLayoutPanel _header = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = true };
+        private readonly FlowLayoutPanel _header = new FlowLayoutPanel { Dock = DockStyle.Top, WrapContents = false, AutoScroll = true };
         private XtraTabPage _selected;
         private DefaultBoolean _showTabHeader = DefaultBoolean.Default;
 
@@ -85,10 +87,42 @@ namespace DevExpress.XtraTab
             page.Dock = DockStyle.Fill;
             _content.Controls.Add(page);
             RadioButton tab = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Text = page.Text };
+            tab.MinimumSize = new Size(0, tab.Font.Height + 10);
             page.TextChanged += (s, e) => tab.Text = page.Text;
             tab.Click += (s, e) => SelectedTabPage = page;
             _header.Controls.Add(tab);
             ShowSelected();
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            SizeHeader();
+            base.OnLayout(levent);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if ((keyData == (Keys.Control | Keys.Tab) || keyData == (Keys.Control | Keys.Shift | Keys.Tab)) && TabPages.Count > 0)
+            {
+                int step = (keyData & Keys.Shift) == Keys.Shift ? TabPages.Count - 1 : 1;
+                SelectedTabPage = TabPages[(TabPages.IndexOf(_selected) + step) % TabPages.Count];
+                if (!_selected.SelectNextControl(null, true, true, true, false))
+                    Focus();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        // One row of headers, as DevExpress's single-line header: a scroll bar below it where they don't fit.
+        private void SizeHeader()
+        {
+            int row = 0, width = 0;
+            foreach (Control tab in _header.Controls)
+            {
+                row = Math.Max(row, tab.Height + tab.Margin.Vertical);
+                width += tab.Width + tab.Margin.Horizontal;
+            }
+            _header.Height = row + (width > Width ? SystemInformation.HorizontalScrollBarHeight : 0);
         }
 
         private void ShowSelected()
