@@ -32,7 +32,7 @@ namespace IXVONO.BelneTo.Tests
         }
 
         [Fact]
-        public void NewClientRequestTakesItsSubjectAndCopyFromAddressTypeAndWish()
+        public void NewClientRequestTakesItsSubjectAndCopyFromCoverageAddressTypeAndWish()
         {
             _form.ShowPage("tcMain", 2);
             _form.Answer("eavFisikNewName", "Анна");
@@ -41,24 +41,31 @@ namespace IXVONO.BelneTo.Tests
             _form.Answer("eavFisikNewTel", "375291112233");
             _form.Answer("eavKnowcompanyFisik", "от соседей");
             _form.Type("txtFisikNewComment", "после 18:00");
+            // Out of coverage, sent before the address type is chosen and with the wish (on the covered page) unset.
+            _form.Answer("eavFisikIsCovered", 2);
+            Assert.False(_form.Shows("eavWantConnect"));
+            Assert.Contains("Subject: (Нет в зоне покрытия)\n", _form.SendMail("mailbtnNextFisik"));
             _form.Answer("eavFisikIsCovered", 1);
             Assert.True(_form.Shows("eavWantConnect"));
 
             string[,] subjects =
             {
-                { "1", "1", "(Частный сектор, вне зоны)" },
-                { "2", "1", "(Нет в зоне покрытия)" },
-                { "1", "2", "(Потенциальный клиент. Частный сектор)" },
-                { "2", "2", "(Потенциальный клиент.)" },
+                { "1", "1", "1", "(Заявка на подключение. Частный сектор)" },
+                { "1", "2", "1", "(Заявка на подключение.)" },
+                { "1", "1", "2", "(Потенциальный клиент. Частный сектор)" },
+                { "1", "2", "2", "(Потенциальный клиент.)" },
+                { "2", "1", "1", "(Частный сектор, вне зоны)" },
+                { "2", "2", "1", "(Нет в зоне покрытия)" },
             };
             for (int i = 0; i < subjects.GetLength(0); i++)
             {
-                _form.Answer("eavAddrType", int.Parse(subjects[i, 0]));
-                _form.Answer("eavWantConnect", int.Parse(subjects[i, 1]));
+                _form.Answer("eavFisikIsCovered", int.Parse(subjects[i, 0]));
+                _form.Answer("eavAddrType", int.Parse(subjects[i, 1]));
+                _form.Answer("eavWantConnect", int.Parse(subjects[i, 2]));
                 string mail = _form.SendMail("mailbtnNextFisik");
                 Assert.Contains("MAIL hist_id=42 mail_id=1\n", mail);
-                Assert.Contains("Subject: " + subjects[i, 2] + "\n", mail);
-                Assert.Equal(subjects[i, 0] == "1", mail.Contains("privatesector@provider.example"));
+                Assert.Contains("Subject: " + subjects[i, 3] + "\n", mail);
+                Assert.Equal(subjects[i, 1] == "1", mail.Contains("privatesector@provider.example"));
             }
 
             string body = _form.SendMail("mailbtnNextFisik");

@@ -2032,26 +2032,26 @@ namespace IXVONO.BelneTo
         {
             string subject = "Ошибка вычисления темы письма!!!";
             string cc = "clientdesk@operator.example,requests2016@mailbox.example,supervisor@provider.example";
-            if (eavAddrType._EditValue.ToString() == "1")
+            if (eavAddrType._EditValue?.ToString() == "1")
                 cc += ",privatesector@provider.example";
-            if (eavWantConnect._EditValue.ToString() == "1")
+            if (eavFisikIsCovered._EditValue?.ToString() == "2")
             {
-                if (eavAddrType._EditValue.ToString() == "1")
+                if (eavAddrType._EditValue?.ToString() == "1")
                     subject = "(Частный сектор, вне зоны)";
                 else
                     subject = "(Нет в зоне покрытия)";
             }
             else
-            if (eavAddrType._EditValue.ToString() == "1")
+            if (eavAddrType._EditValue?.ToString() == "1")
             {
-                if (eavWantConnect._EditValue.ToString() == "1")
+                if (eavWantConnect._EditValue?.ToString() == "1")
                     subject = "(Заявка на подключение. Частный сектор)";
                 else
                     subject = "(Потенциальный клиент. Частный сектор)";
             }
             else
             {
-                if (eavWantConnect._EditValue.ToString() == "1")
+                if (eavWantConnect._EditValue?.ToString() == "1")
                     subject = "(Заявка на подключение.)";
                 else
                     subject = "(Потенциальный клиент.)";
