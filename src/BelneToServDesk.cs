@@ -2057,30 +2057,20 @@ namespace IXVONO.BelneTo
                     subject = "(Потенциальный клиент.)";
             }
             
-            string body = string.Concat(new string[]
-            {
-                "1. Имя: ",
-                eavFisikNewName._EditorGetText(),
-                "\n2. Город: ",
-                eavFisikNewTown._EditorGetText(),
-                "\n3. Адрес: ",
-                eavFisikNewAddr._EditorGetText(),
-                "\n4. Номер: ",
-                eavFisikNewTel._EditorGetText(),
-                "\n5. Оператор: ",
-                Utils.GetUserName(),
-                "\n6. Откуда узнали о компании: ",
-                eavKnowcompanyFisik._EditorGetText(),
-                "\nКомментарий : ",
-                txtFisikNewComment.Text
-            });
+            string body = "1. Имя: " + eavFisikNewName._EditorGetText() +
+                          "\n2. Город: " + eavFisikNewTown._EditorGetText() +
+                          "\n3. Адрес: " + eavFisikNewAddr._EditorGetText() +
+                          "\n4. Номер: " + eavFisikNewTel._EditorGetText() +
+                          "\n5. Оператор: " + Utils.GetUserName() +
+                          "\n6. Откуда узнали о компании: " + eavKnowcompanyFisik._EditorGetText() +
+                          "\nКомментарий : " + txtFisikNewComment.Text;
             AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(_CurrentHistId.Value, "manager1@provider.example, manager2@provider.example, manager3@provider.example, manager4@provider.example, manager5@provider.example, callcenter@provider.example", cc, subject, body, mailbtnNextFisik._Task_form_mail_id));
 
         }
 
         private void mailbtnFisikTTSendEmail__eventSendMail()
         {
-            string txtTT = "N/A";
+            string txtTT;
             if (Convert.ToInt32(eavFisikTtSubject._EditValue) != 16)
             {
                 txtTT = "1. Имя: " + eavFisikTtName._EditorGetText() + "\n" +
@@ -2106,25 +2096,14 @@ namespace IXVONO.BelneTo
 
         private void mailbtnSendTTMail__eventSendMail()
         {
-            string str = string.Concat(new string[]
-                {
-                    "1. Имя: ",
-                    eavTtJurName._EditorGetText(),
-                    "\n2. Название организации: ",
-                    eavTtFio._EditorGetText(),
-                    "\n3. Адрес: ",
-                    eavTtAddress._EditorGetText(),
-                    "\n4. Логин: ",
-                    eavTtLogin._EditorGetText(),
-                    "\n5. Номер: ",
-                    ttJurNumber.Text,
-                    "\n6. Оператор: ",
-                    Utils.GetUserName(),
-                    "\n7. Откуда узнали о компании: ",
-                    eavKnowcompanyJurik._EditorGetText(),
-                    "\nКомментарий : ",
-                    ttJurComment.Text
-                });
+            string str = "1. Имя: " + eavTtJurName._EditorGetText() +
+                         "\n2. Название организации: " + eavTtFio._EditorGetText() +
+                         "\n3. Адрес: " + eavTtAddress._EditorGetText() +
+                         "\n4. Логин: " + eavTtLogin._EditorGetText() +
+                         "\n5. Номер: " + ttJurNumber.Text +
+                         "\n6. Оператор: " + Utils.GetUserName() +
+                         "\n7. Откуда узнали о компании: " + eavKnowcompanyJurik._EditorGetText() +
+                         "\nКомментарий : " + ttJurComment.Text;
             AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(_CurrentHistId.Value, "manager1@provider.example, manager2@provider.example, manager3@provider.example, manager4@provider.example, manager5@provider.example, callcenter@provider.example", "clientdesk@operator.example,requests2016@mailbox.example,supervisor@provider.example", eavJurTtSubject._EditorGetText(), str, mailbtnSendTTMail._Task_form_mail_id));
         }
 
@@ -2135,42 +2114,30 @@ namespace IXVONO.BelneTo
 
         private void mailbtnSendElectro__eventSendMail()
         {
-            AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(base._CurrentHistId.Value, "all@provider.example", "clientdesk@operator.example,requests2016@mailbox.example", "Электросети", memElectroMailBody.Text + "\nОператор: " + Utils.GetUserName(), mailbtnSendElectro._Task_form_mail_id));
+            AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(_CurrentHistId.Value, "all@provider.example", "clientdesk@operator.example,requests2016@mailbox.example", "Электросети", memElectroMailBody.Text + "\nОператор: " + Utils.GetUserName(), mailbtnSendElectro._Task_form_mail_id));
         }
         // Отправка ТТ по адресу (физ. лицо)
         private void TTRaboty_Sendmail_physical()
         {
-            string body = string.Concat(new string[]
-            {
-                "1. Логин: ",
-                eavLoginFisic._EditorGetText(),
-                "\n2. Адрес: ",
-                eavControl32._EditorGetText(),
-                "\n3. Оператор: ",
-                Utils.GetUserName()
-            });
+            string body = "1. Логин: " + eavLoginFisic._EditorGetText() +
+                          "\n2. Адрес: " + eavControl32._EditorGetText() +
+                          "\n3. Оператор: " + Utils.GetUserName();
             AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(_CurrentHistId.Value, "manager1@provider.example, manager2@provider.example, manager3@provider.example, manager4@provider.example, manager5@provider.example, callcenter@provider.example", "clientdesk@operator.example,requests2016@mailbox.example,supervisor@provider.example", "Работы по адресу", body, mbtnAddressWorkFisic._Task_form_mail_id));
 
         }
         // Отправка ТТ по адресу (юр. лицо)
         private void TTRaboty_Sendmail_juric()
         {
-            string body = string.Concat(new string[]
-            {
-                "1. Название организации: ",
-                eavJurikName._EditorGetText(),
-                "\n2. Адрес: ",
-                eavWorkAddrJurik._EditorGetText(),
-                "\n3. Оператор: ",
-                Utils.GetUserName()
-            });
+            string body = "1. Название организации: " + eavJurikName._EditorGetText() +
+                          "\n2. Адрес: " + eavWorkAddrJurik._EditorGetText() +
+                          "\n3. Оператор: " + Utils.GetUserName();
             AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(_CurrentHistId.Value, "manager1@provider.example, manager2@provider.example, manager3@provider.example, manager4@provider.example, manager5@provider.example, callcenter@provider.example", "clientdesk@operator.example,requests2016@mailbox.example,supervisor@provider.example", "Юр. лицо. Работы по адресу", body, mbtnAddressJuric._Task_form_mail_id));
 
         }
 
         private void mailPanelUserSide__eventSendMail()
         {
-            AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(base._CurrentHistId.Value, "manager1@provider.example, manager2@provider.example, manager3@provider.example, manager4@provider.example, manager5@provider.example, callcenter@provider.example", "clientdesk@operator.example,requests2016@mailbox.example,supervisor@provider.example", "Юзерсайд", memUserSideMailBody.Text + "\nОператор: " + Utils.GetUserName(), mailPanelUserSide._Task_form_mail_id));
+            AddMailInfo(new SevenCallClient.OperatorForms.BaseForm.MailInfo(_CurrentHistId.Value, "manager1@provider.example, manager2@provider.example, manager3@provider.example, manager4@provider.example, manager5@provider.example, callcenter@provider.example", "clientdesk@operator.example,requests2016@mailbox.example,supervisor@provider.example", "Юзерсайд", memUserSideMailBody.Text + "\nОператор: " + Utils.GetUserName(), mailPanelUserSide._Task_form_mail_id));
         }
     }
 }

@@ -15,8 +15,7 @@ namespace IXVONO.BelneTo
         }
         void mailbtnSendTicket2__eventSendMail()
         {
-            String strMsg = "N/A";
-            strMsg = String.Format("1. Имя контакта: {0}\n2. Агент/Субдиллер: {1}\n3. Контактный номер: {2}\n4. e-mail: {3}\n5. Суть обращения: {4}\n6. Агент: {5}\n7. Время звонока : {6} {7}"
+            String strMsg = String.Format("1. Имя контакта: {0}\n2. Агент/Субдиллер: {1}\n3. Контактный номер: {2}\n4. e-mail: {3}\n5. Суть обращения: {4}\n6. Агент: {5}\n7. Время звонока : {6} {7}"
                                     , eavName._EditorGetText()
                                     , eavTicket2Agent._EditorGetText()
                                     , eavTicket2Tel._EditorGetText()
