@@ -28,7 +28,7 @@ namespace IXVONO.BelneTo
             this.tcGreeting = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
-            this.eavResultCallBrach1 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
+            this.eavResultCallBranch1 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.txtAnotherRes1 = new DevExpress.XtraEditors.TextEdit();
             this.tcBranch1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage9 = new DevExpress.XtraTab.XtraTabPage();
@@ -36,13 +36,13 @@ namespace IXVONO.BelneTo
             this.xtraTabPage11 = new DevExpress.XtraTab.XtraTabPage();
             this.eavControl3 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.xtraTabPage12 = new DevExpress.XtraTab.XtraTabPage();
-            this.eavBracnh1 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
+            this.eavBranch1 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
             this.tcBranch2Ticket = new DevExpress.XtraTab.XtraTabControl();
             this.tpBranch2Ticket1 = new DevExpress.XtraTab.XtraTabPage();
             this.txtAnotherRes2 = new DevExpress.XtraEditors.TextEdit();
             this.eavControl2 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
-            this.eavCallResilt2 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
+            this.eavCallResult2 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.tpBranch2Ticket2 = new DevExpress.XtraTab.XtraTabPage();
             this.mailbtnSendTicket2 = new SevenCallClient.CustomControls.MailPanel();
             this.rgSendTo = new DevExpress.XtraEditors.RadioGroup();
@@ -81,13 +81,13 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.tcGreeting)).BeginInit();
             this.tcGreeting.SuspendLayout();
             this.xtraTabPage2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.eavResultCallBrach1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavResultCallBranch1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAnotherRes1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tcBranch1)).BeginInit();
             this.tcBranch1.SuspendLayout();
             this.xtraTabPage11.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eavBracnh1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavBranch1)).BeginInit();
             this.xtraTabPage3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tcBranch2Ticket)).BeginInit();
             this.tcBranch2Ticket.SuspendLayout();
@@ -102,7 +102,7 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.eavTicket2Mail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTicket2Tel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTicket2Agent)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eavCallResilt2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavCallResult2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.meBranch2Another.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tcBranch2)).BeginInit();
             this.tcBranch2.SuspendLayout();
@@ -164,31 +164,31 @@ namespace IXVONO.BelneTo
             // 
             // xtraTabPage2
             // 
-            this.xtraTabPage2.Controls.Add(this.eavResultCallBrach1);
+            this.xtraTabPage2.Controls.Add(this.eavResultCallBranch1);
             this.xtraTabPage2.Controls.Add(this.txtAnotherRes1);
             this.xtraTabPage2.Controls.Add(this.tcBranch1);
-            this.xtraTabPage2.Controls.Add(this.eavBracnh1);
+            this.xtraTabPage2.Controls.Add(this.eavBranch1);
             this.xtraTabPage2.Name = "xtraTabPage2";
             this.xtraTabPage2.Size = new System.Drawing.Size(679, 438);
             this.xtraTabPage2.Text = "Плательщик";
             // 
-            // eavResultCallBrach1
+            // eavResultCallBranch1
             // 
-            this.eavResultCallBrach1._AllowEdit4Income = false;
-            this.eavResultCallBrach1._AnotherTxt = this.txtAnotherRes1;
-            this.eavResultCallBrach1._CustomCaption = "";
-            this.eavResultCallBrach1._EditValue = null;
-            this.eavResultCallBrach1._GroupId = ((short)(1));
-            this.eavResultCallBrach1._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Top;
-            this.eavResultCallBrach1._LinkedTabControl = null;
-            this.eavResultCallBrach1._NextTabPage = null;
-            this.eavResultCallBrach1._NextTabPagePiority = 0;
-            this.eavResultCallBrach1._TaskAttributeUid = new System.Guid("46649f6e-bc92-49f7-bd3c-0ec21389b39e");
-            this.eavResultCallBrach1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.eavResultCallBrach1.Location = new System.Drawing.Point(3, 296);
-            this.eavResultCallBrach1.Name = "eavResultCallBrach1";
-            this.eavResultCallBrach1.Size = new System.Drawing.Size(152, 39);
-            this.eavResultCallBrach1.TabIndex = 54;
+            this.eavResultCallBranch1._AllowEdit4Income = false;
+            this.eavResultCallBranch1._AnotherTxt = this.txtAnotherRes1;
+            this.eavResultCallBranch1._CustomCaption = "";
+            this.eavResultCallBranch1._EditValue = null;
+            this.eavResultCallBranch1._GroupId = ((short)(1));
+            this.eavResultCallBranch1._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Top;
+            this.eavResultCallBranch1._LinkedTabControl = null;
+            this.eavResultCallBranch1._NextTabPage = null;
+            this.eavResultCallBranch1._NextTabPagePiority = 0;
+            this.eavResultCallBranch1._TaskAttributeUid = new System.Guid("46649f6e-bc92-49f7-bd3c-0ec21389b39e");
+            this.eavResultCallBranch1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.eavResultCallBranch1.Location = new System.Drawing.Point(3, 296);
+            this.eavResultCallBranch1.Name = "eavResultCallBranch1";
+            this.eavResultCallBranch1.Size = new System.Drawing.Size(152, 39);
+            this.eavResultCallBranch1.TabIndex = 54;
             // 
             // txtAnotherRes1
             // 
@@ -256,24 +256,24 @@ namespace IXVONO.BelneTo
             this.xtraTabPage12.Size = new System.Drawing.Size(592, 198);
             this.xtraTabPage12.Text = "Инф.-справочные вопросы";
             // 
-            // eavBracnh1
+            // eavBranch1
             // 
-            this.eavBracnh1._AllowEdit4Income = false;
-            this.eavBracnh1._AnotherTxt = null;
-            this.eavBracnh1._CustomCaption = "";
-            this.eavBracnh1._EditValue = null;
-            this.eavBracnh1._GroupId = ((short)(2));
-            this.eavBracnh1._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Top;
-            this.eavBracnh1._LinkedTabControl = null;
-            this.eavBracnh1._NextTabPage = null;
-            this.eavBracnh1._NextTabPagePiority = 0;
-            this.eavBracnh1._TaskAttributeUid = new System.Guid("dc252535-0bd7-4e1a-8f3e-54c510d23236");
-            this.eavBracnh1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.eavBracnh1.Location = new System.Drawing.Point(3, 3);
-            this.eavBracnh1.Name = "eavBracnh1";
-            this.eavBracnh1.Size = new System.Drawing.Size(477, 55);
-            this.eavBracnh1.TabIndex = 7;
-            this.eavBracnh1._eventEditValueChanged += new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EditValueChanged(this.eavBracnh1__eventEditValueChanged);
+            this.eavBranch1._AllowEdit4Income = false;
+            this.eavBranch1._AnotherTxt = null;
+            this.eavBranch1._CustomCaption = "";
+            this.eavBranch1._EditValue = null;
+            this.eavBranch1._GroupId = ((short)(2));
+            this.eavBranch1._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Top;
+            this.eavBranch1._LinkedTabControl = null;
+            this.eavBranch1._NextTabPage = null;
+            this.eavBranch1._NextTabPagePiority = 0;
+            this.eavBranch1._TaskAttributeUid = new System.Guid("dc252535-0bd7-4e1a-8f3e-54c510d23236");
+            this.eavBranch1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.eavBranch1.Location = new System.Drawing.Point(3, 3);
+            this.eavBranch1.Name = "eavBranch1";
+            this.eavBranch1.Size = new System.Drawing.Size(477, 55);
+            this.eavBranch1.TabIndex = 7;
+            this.eavBranch1._eventEditValueChanged += new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EditValueChanged(this.eavBranch1__eventEditValueChanged);
             // 
             // xtraTabPage3
             // 
@@ -331,29 +331,29 @@ namespace IXVONO.BelneTo
             this.eavControl2.Size = new System.Drawing.Size(201, 41);
             this.eavControl2.TabIndex = 57;
             // 
-            // eavCallResilt2
+            // eavCallResult2
             // 
-            this.eavCallResilt2._AllowEdit4Income = false;
-            this.eavCallResilt2._AnotherTxt = null;
-            this.eavCallResilt2._CustomCaption = "";
-            this.eavCallResilt2._EditValue = null;
-            this.eavCallResilt2._GroupId = ((short)(2));
-            this.eavCallResilt2._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Left;
-            this.eavCallResilt2._LinkedTabControl = null;
-            this.eavCallResilt2._NextTabPage = null;
-            this.eavCallResilt2._NextTabPagePiority = 0;
-            this.eavCallResilt2._TaskAttributeUid = new System.Guid("46649f6e-bc92-49f7-bd3c-0ec21389b39e");
-            this.eavCallResilt2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.eavCallResilt2.Location = new System.Drawing.Point(5, 0);
-            this.eavCallResilt2.Name = "eavCallResilt2";
-            this.eavCallResilt2.Size = new System.Drawing.Size(355, 21);
-            this.eavCallResilt2.TabIndex = 56;
-            this.eavCallResilt2._eventEditValueChanged += new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EditValueChanged(this.eavCallResilt2__eventEditValueChanged);
+            this.eavCallResult2._AllowEdit4Income = false;
+            this.eavCallResult2._AnotherTxt = null;
+            this.eavCallResult2._CustomCaption = "";
+            this.eavCallResult2._EditValue = null;
+            this.eavCallResult2._GroupId = ((short)(2));
+            this.eavCallResult2._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Left;
+            this.eavCallResult2._LinkedTabControl = null;
+            this.eavCallResult2._NextTabPage = null;
+            this.eavCallResult2._NextTabPagePiority = 0;
+            this.eavCallResult2._TaskAttributeUid = new System.Guid("46649f6e-bc92-49f7-bd3c-0ec21389b39e");
+            this.eavCallResult2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.eavCallResult2.Location = new System.Drawing.Point(5, 0);
+            this.eavCallResult2.Name = "eavCallResult2";
+            this.eavCallResult2.Size = new System.Drawing.Size(355, 21);
+            this.eavCallResult2.TabIndex = 56;
+            this.eavCallResult2._eventEditValueChanged += new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EditValueChanged(this.eavCallResult2__eventEditValueChanged);
             // 
             // tpBranch2Ticket2
             // 
             this.tpBranch2Ticket2.Controls.Add(this.mailbtnSendTicket2);
-            this.tpBranch2Ticket2.Controls.Add(this.eavCallResilt2);
+            this.tpBranch2Ticket2.Controls.Add(this.eavCallResult2);
             this.tpBranch2Ticket2.Name = "tpBranch2Ticket2";
             this.tpBranch2Ticket2.Size = new System.Drawing.Size(662, 143);
             this.tpBranch2Ticket2.Text = "tpBranch2Ticket2";
@@ -723,13 +723,13 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.tcGreeting)).EndInit();
             this.tcGreeting.ResumeLayout(false);
             this.xtraTabPage2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.eavResultCallBrach1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavResultCallBranch1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAnotherRes1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tcBranch1)).EndInit();
             this.tcBranch1.ResumeLayout(false);
             this.xtraTabPage11.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.eavControl3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eavBracnh1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavBranch1)).EndInit();
             this.xtraTabPage3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tcBranch2Ticket)).EndInit();
             this.tcBranch2Ticket.ResumeLayout(false);
@@ -744,7 +744,7 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.eavTicket2Mail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTicket2Tel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTicket2Agent)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eavCallResilt2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavCallResult2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.meBranch2Another.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tcBranch2)).EndInit();
             this.tcBranch2.ResumeLayout(false);
@@ -780,8 +780,8 @@ namespace IXVONO.BelneTo
         private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage5;
-        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavBracnh1;
-        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavResultCallBrach1;
+        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavBranch1;
+        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavResultCallBranch1;
         private DevExpress.XtraEditors.TextEdit txtAnotherRes1;
         private DevExpress.XtraTab.XtraTabControl tcBranch1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage9;
@@ -807,7 +807,7 @@ namespace IXVONO.BelneTo
         private DevExpress.XtraTab.XtraTabPage tpBranch2Ticket2;
         private DevExpress.XtraEditors.TextEdit txtAnotherRes2;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavControl2;
-        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavCallResilt2;
+        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavCallResult2;
         private SevenCallClient.CustomControls.MailPanel mailbtnSendTicket2;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavTicket2Subject;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavTicket2Mail;

@@ -35,9 +35,9 @@ namespace IXVONO.BelneTo
         }
 
         #region HANDLER
-        private void eavCallResilt2__eventEditValueChanged(object value, string senderName, EventArgs e)
+        private void eavCallResult2__eventEditValueChanged(object value, string senderName, EventArgs e)
         {
-            mailbtnSendTicket2.Visible = Convert.ToInt32(eavCallResilt2._EditValue) == 4;
+            mailbtnSendTicket2.Visible = Convert.ToInt32(eavCallResult2._EditValue) == 4;
         }
         private void eavLookup2__eventEditValueChanged(object value, string senderName, EventArgs e)
         {
@@ -71,16 +71,16 @@ namespace IXVONO.BelneTo
             else
                 tcBranch2Ticket.SelectedTabPage = tpBranch2Ticket2;
         }
-        private void eavBracnh1__eventEditValueChanged(object value, string senderName, EventArgs e)
+        private void eavBranch1__eventEditValueChanged(object value, string senderName, EventArgs e)
         {
-            if (new List<String>() { "5", "7" }.Contains(eavBracnh1._EditValue.ToString()))
+            if (new List<String>() { "5", "7" }.Contains(eavBranch1._EditValue.ToString()))
             {
-                eavResultCallBrach1.Visible = txtAnotherRes1.Visible = false;
+                eavResultCallBranch1.Visible = txtAnotherRes1.Visible = false;
             }
             else
             {
-                eavResultCallBrach1.Visible = true;
-                eavResultCallBrach1.Update();
+                eavResultCallBranch1.Visible = true;
+                eavResultCallBranch1.Update();
             }
            
         }

@@ -55,13 +55,13 @@ namespace IXVONO.BelneTo.Tests
         public void PayerBranchHidesTheCallResultForAnswersThatNeedNone()
         {
             _form.Answer("eavControl1", 1);
-            _form.Answer("eavBracnh1", 6);
-            Assert.True(_form.Shows("eavResultCallBrach1"));
-            _form.Answer("eavResultCallBrach1", 5);
+            _form.Answer("eavBranch1", 6);
+            Assert.True(_form.Shows("eavResultCallBranch1"));
+            _form.Answer("eavResultCallBranch1", 5);
             Assert.True(_form.Shows("txtAnotherRes1"));
 
-            _form.Answer("eavBracnh1", 7);
-            Assert.False(_form.Shows("eavResultCallBrach1"));
+            _form.Answer("eavBranch1", 7);
+            Assert.False(_form.Shows("eavResultCallBranch1"));
             Assert.False(_form.Shows("txtAnotherRes1"));
         }
 
@@ -70,9 +70,9 @@ namespace IXVONO.BelneTo.Tests
         {
             _form.Answer("eavControl1", 2);
             _form.Answer("eavLookup2", 2);
-            _form.Answer("eavCallResilt2", 1);
+            _form.Answer("eavCallResult2", 1);
             Assert.False(_form.Shows("mailbtnSendTicket2"));
-            _form.Answer("eavCallResilt2", 4);
+            _form.Answer("eavCallResult2", 4);
             Assert.True(_form.Shows("mailbtnSendTicket2"));
         }
 
@@ -83,7 +83,7 @@ namespace IXVONO.BelneTo.Tests
             _form.Answer("eavName", "Мария");
             _form.Answer("eavControl1", 2);
             _form.Answer("eavLookup2", 2);
-            _form.Answer("eavCallResilt2", 4);
+            _form.Answer("eavCallResult2", 4);
             _form.Answer("eavTicket2Agent", "ИП Сидоров");
             _form.Answer("eavTicket2Tel", "375291112233");
             _form.Answer("eavTicket2Mail", "sidorov@agent.example");
