@@ -16,14 +16,14 @@ namespace IXVONO.BelneTo
         private EavControl eavControl1;
         private DevExpress.XtraTab.XtraTabControl tcMain;
         private DevExpress.XtraTab.XtraTabPage tpEmpty;
-        private DevExpress.XtraTab.XtraTabPage tpDeliveryAccept;
-        private DevExpress.XtraTab.XtraTabPage tpAbandon;
-        private DevExpress.XtraTab.XtraTabPage tpNotConvinient;
-        private DevExpress.XtraTab.XtraTabPage tpWrongNumber;
-        private DevExpress.XtraTab.XtraTabPage tpCallDown;
-        private DevExpress.XtraTab.XtraTabPage tpAutoAnswer;
-        private DevExpress.XtraTab.XtraTabPage tpDropPhone;
-        private DevExpress.XtraTab.XtraTabControl tpPartnerTrouble;
+        private DevExpress.XtraTab.XtraTabPage tpTransferCurrency;
+        private DevExpress.XtraTab.XtraTabPage tpTransferTariffs;
+        private DevExpress.XtraTab.XtraTabPage tpSendTransfer;
+        private DevExpress.XtraTab.XtraTabPage tpNearestOffice;
+        private DevExpress.XtraTab.XtraTabPage tpTransferDocuments;
+        private DevExpress.XtraTab.XtraTabPage tpTransferComplaints;
+        private DevExpress.XtraTab.XtraTabPage tpPartnerSolution;
+        private DevExpress.XtraTab.XtraTabControl tcPartnerTrouble;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage24;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage25;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage26;
@@ -32,7 +32,7 @@ namespace IXVONO.BelneTo
         private LabelControl labelControl4;
         private LabelControl labelControl3;
         private LabelControl labelControl2;
-        private MemoEdit txtPartenerMailBody;
+        private MemoEdit txtPartnerMailBody;
         private TextEdit txtPartnerPhone;
         private TextEdit txtPartnerName;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage5;
@@ -107,26 +107,26 @@ namespace IXVONO.BelneTo
             this.eavControl1 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.tcMain = new DevExpress.XtraTab.XtraTabControl();
             this.tpEmpty = new DevExpress.XtraTab.XtraTabPage();
-            this.tpDeliveryAccept = new DevExpress.XtraTab.XtraTabPage();
-            this.tpAbandon = new DevExpress.XtraTab.XtraTabPage();
+            this.tpTransferCurrency = new DevExpress.XtraTab.XtraTabPage();
+            this.tpTransferTariffs = new DevExpress.XtraTab.XtraTabPage();
             this.eavControl4 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl3 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl2 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
-            this.tpNotConvinient = new DevExpress.XtraTab.XtraTabPage();
-            this.tpWrongNumber = new DevExpress.XtraTab.XtraTabPage();
+            this.tpSendTransfer = new DevExpress.XtraTab.XtraTabPage();
+            this.tpNearestOffice = new DevExpress.XtraTab.XtraTabPage();
             this.eavControl6 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl5 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
-            this.tpCallDown = new DevExpress.XtraTab.XtraTabPage();
-            this.tpAutoAnswer = new DevExpress.XtraTab.XtraTabPage();
+            this.tpTransferDocuments = new DevExpress.XtraTab.XtraTabPage();
+            this.tpTransferComplaints = new DevExpress.XtraTab.XtraTabPage();
             this.eavControl12 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl13 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl10 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl9 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl8 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl7 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
-            this.tpDropPhone = new DevExpress.XtraTab.XtraTabPage();
+            this.tpPartnerSolution = new DevExpress.XtraTab.XtraTabPage();
             this.eavControl11 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
-            this.tpPartnerTrouble = new DevExpress.XtraTab.XtraTabControl();
+            this.tcPartnerTrouble = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage24 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage25 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage26 = new DevExpress.XtraTab.XtraTabPage();
@@ -135,7 +135,7 @@ namespace IXVONO.BelneTo
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.txtPartenerMailBody = new DevExpress.XtraEditors.MemoEdit();
+            this.txtPartnerMailBody = new DevExpress.XtraEditors.MemoEdit();
             this.txtPartnerPhone = new DevExpress.XtraEditors.TextEdit();
             this.txtPartnerName = new DevExpress.XtraEditors.TextEdit();
             this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
@@ -175,26 +175,26 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.eavControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tcMain)).BeginInit();
             this.tcMain.SuspendLayout();
-            this.tpAbandon.SuspendLayout();
+            this.tpTransferTariffs.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl2)).BeginInit();
-            this.tpWrongNumber.SuspendLayout();
+            this.tpNearestOffice.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl5)).BeginInit();
-            this.tpAutoAnswer.SuspendLayout();
+            this.tpTransferComplaints.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl12)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl13)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl10)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl9)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl8)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl7)).BeginInit();
-            this.tpDropPhone.SuspendLayout();
+            this.tpPartnerSolution.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl11)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tpPartnerTrouble)).BeginInit();
-            this.tpPartnerTrouble.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tcPartnerTrouble)).BeginInit();
+            this.tcPartnerTrouble.SuspendLayout();
             this.xtraTabPage27.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.txtPartenerMailBody.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPartnerMailBody.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPartnerPhone.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPartnerName.Properties)).BeginInit();
             this.xtraTabPage19.SuspendLayout();
@@ -241,13 +241,13 @@ namespace IXVONO.BelneTo
             this.tcMain.TabIndex = 24;
             this.tcMain.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.tpEmpty,
-            this.tpDeliveryAccept,
-            this.tpAbandon,
-            this.tpNotConvinient,
-            this.tpWrongNumber,
-            this.tpCallDown,
-            this.tpAutoAnswer,
-            this.tpDropPhone,
+            this.tpTransferCurrency,
+            this.tpTransferTariffs,
+            this.tpSendTransfer,
+            this.tpNearestOffice,
+            this.tpTransferDocuments,
+            this.tpTransferComplaints,
+            this.tpPartnerSolution,
             this.xtraTabPage5,
             this.xtraTabPage7,
             this.xtraTabPage8,
@@ -270,20 +270,20 @@ namespace IXVONO.BelneTo
             this.tpEmpty.Size = new System.Drawing.Size(676, 299);
             this.tpEmpty.Text = "Пусто";
             // 
-            // tpDeliveryAccept
+            // tpTransferCurrency
             // 
-            this.tpDeliveryAccept.Name = "tpDeliveryAccept";
-            this.tpDeliveryAccept.Size = new System.Drawing.Size(676, 299);
-            this.tpDeliveryAccept.Text = "Валюта переводов";
+            this.tpTransferCurrency.Name = "tpTransferCurrency";
+            this.tpTransferCurrency.Size = new System.Drawing.Size(676, 299);
+            this.tpTransferCurrency.Text = "Валюта переводов";
             // 
-            // tpAbandon
+            // tpTransferTariffs
             // 
-            this.tpAbandon.Controls.Add(this.eavControl4);
-            this.tpAbandon.Controls.Add(this.eavControl3);
-            this.tpAbandon.Controls.Add(this.eavControl2);
-            this.tpAbandon.Name = "tpAbandon";
-            this.tpAbandon.Size = new System.Drawing.Size(676, 299);
-            this.tpAbandon.Text = "Тарифы на перевод";
+            this.tpTransferTariffs.Controls.Add(this.eavControl4);
+            this.tpTransferTariffs.Controls.Add(this.eavControl3);
+            this.tpTransferTariffs.Controls.Add(this.eavControl2);
+            this.tpTransferTariffs.Name = "tpTransferTariffs";
+            this.tpTransferTariffs.Size = new System.Drawing.Size(676, 299);
+            this.tpTransferTariffs.Text = "Тарифы на перевод";
             // 
             // eavControl4
             // 
@@ -339,19 +339,19 @@ namespace IXVONO.BelneTo
             this.eavControl2.Size = new System.Drawing.Size(161, 42);
             this.eavControl2.TabIndex = 8;
             // 
-            // tpNotConvinient
+            // tpSendTransfer
             // 
-            this.tpNotConvinient.Name = "tpNotConvinient";
-            this.tpNotConvinient.Size = new System.Drawing.Size(676, 299);
-            this.tpNotConvinient.Text = "Отправить перевод";
+            this.tpSendTransfer.Name = "tpSendTransfer";
+            this.tpSendTransfer.Size = new System.Drawing.Size(676, 299);
+            this.tpSendTransfer.Text = "Отправить перевод";
             // 
-            // tpWrongNumber
+            // tpNearestOffice
             // 
-            this.tpWrongNumber.Controls.Add(this.eavControl6);
-            this.tpWrongNumber.Controls.Add(this.eavControl5);
-            this.tpWrongNumber.Name = "tpWrongNumber";
-            this.tpWrongNumber.Size = new System.Drawing.Size(676, 299);
-            this.tpWrongNumber.Text = "Ближайший офис обслуживания ОРБИТА";
+            this.tpNearestOffice.Controls.Add(this.eavControl6);
+            this.tpNearestOffice.Controls.Add(this.eavControl5);
+            this.tpNearestOffice.Name = "tpNearestOffice";
+            this.tpNearestOffice.Size = new System.Drawing.Size(676, 299);
+            this.tpNearestOffice.Text = "Ближайший офис обслуживания ОРБИТА";
             // 
             // eavControl6
             // 
@@ -389,23 +389,23 @@ namespace IXVONO.BelneTo
             this.eavControl5.Size = new System.Drawing.Size(280, 42);
             this.eavControl5.TabIndex = 11;
             // 
-            // tpCallDown
+            // tpTransferDocuments
             // 
-            this.tpCallDown.Name = "tpCallDown";
-            this.tpCallDown.Size = new System.Drawing.Size(676, 299);
-            this.tpCallDown.Text = "Документы для отравки перевода";
+            this.tpTransferDocuments.Name = "tpTransferDocuments";
+            this.tpTransferDocuments.Size = new System.Drawing.Size(676, 299);
+            this.tpTransferDocuments.Text = "Документы для отравки перевода";
             // 
-            // tpAutoAnswer
+            // tpTransferComplaints
             // 
-            this.tpAutoAnswer.Controls.Add(this.eavControl12);
-            this.tpAutoAnswer.Controls.Add(this.eavControl13);
-            this.tpAutoAnswer.Controls.Add(this.eavControl10);
-            this.tpAutoAnswer.Controls.Add(this.eavControl9);
-            this.tpAutoAnswer.Controls.Add(this.eavControl8);
-            this.tpAutoAnswer.Controls.Add(this.eavControl7);
-            this.tpAutoAnswer.Name = "tpAutoAnswer";
-            this.tpAutoAnswer.Size = new System.Drawing.Size(676, 299);
-            this.tpAutoAnswer.Text = "Жалобы/проблемы клиентов с переводами";
+            this.tpTransferComplaints.Controls.Add(this.eavControl12);
+            this.tpTransferComplaints.Controls.Add(this.eavControl13);
+            this.tpTransferComplaints.Controls.Add(this.eavControl10);
+            this.tpTransferComplaints.Controls.Add(this.eavControl9);
+            this.tpTransferComplaints.Controls.Add(this.eavControl8);
+            this.tpTransferComplaints.Controls.Add(this.eavControl7);
+            this.tpTransferComplaints.Name = "tpTransferComplaints";
+            this.tpTransferComplaints.Size = new System.Drawing.Size(676, 299);
+            this.tpTransferComplaints.Text = "Жалобы/проблемы клиентов с переводами";
             // 
             // eavControl12
             // 
@@ -515,13 +515,13 @@ namespace IXVONO.BelneTo
             this.eavControl7.Size = new System.Drawing.Size(498, 136);
             this.eavControl7.TabIndex = 24;
             // 
-            // tpDropPhone
+            // tpPartnerSolution
             // 
-            this.tpDropPhone.Controls.Add(this.eavControl11);
-            this.tpDropPhone.Controls.Add(this.tpPartnerTrouble);
-            this.tpDropPhone.Name = "tpDropPhone";
-            this.tpDropPhone.Size = new System.Drawing.Size(676, 299);
-            this.tpDropPhone.Text = "Решение проблемы Партнера";
+            this.tpPartnerSolution.Controls.Add(this.eavControl11);
+            this.tpPartnerSolution.Controls.Add(this.tcPartnerTrouble);
+            this.tpPartnerSolution.Name = "tpPartnerSolution";
+            this.tpPartnerSolution.Size = new System.Drawing.Size(676, 299);
+            this.tpPartnerSolution.Text = "Решение проблемы Партнера";
             // 
             // eavControl11
             // 
@@ -531,7 +531,7 @@ namespace IXVONO.BelneTo
             this.eavControl11._EditValue = null;
             this.eavControl11._GroupId = ((short)(2));
             this.eavControl11._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Top;
-            this.eavControl11._LinkedTabControl = this.tpPartnerTrouble;
+            this.eavControl11._LinkedTabControl = this.tcPartnerTrouble;
             this.eavControl11._NextTabPage = 0;
             this.eavControl11._NextTabPagePiority = ((byte)(0));
             this.eavControl11._TaskAttributeUid = new System.Guid("679d01ae-447d-4af1-868d-97cfaf4e51db");
@@ -541,14 +541,14 @@ namespace IXVONO.BelneTo
             this.eavControl11.Size = new System.Drawing.Size(231, 238);
             this.eavControl11.TabIndex = 26;
             // 
-            // tpPartnerTrouble
+            // tcPartnerTrouble
             // 
-            this.tpPartnerTrouble.Location = new System.Drawing.Point(246, 4);
-            this.tpPartnerTrouble.Name = "tpPartnerTrouble";
-            this.tpPartnerTrouble.SelectedTabPage = this.xtraTabPage24;
-            this.tpPartnerTrouble.Size = new System.Drawing.Size(427, 277);
-            this.tpPartnerTrouble.TabIndex = 25;
-            this.tpPartnerTrouble.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tcPartnerTrouble.Location = new System.Drawing.Point(246, 4);
+            this.tcPartnerTrouble.Name = "tcPartnerTrouble";
+            this.tcPartnerTrouble.SelectedTabPage = this.xtraTabPage24;
+            this.tcPartnerTrouble.Size = new System.Drawing.Size(427, 277);
+            this.tcPartnerTrouble.TabIndex = 25;
+            this.tcPartnerTrouble.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.xtraTabPage24,
             this.xtraTabPage25,
             this.xtraTabPage26,
@@ -578,7 +578,7 @@ namespace IXVONO.BelneTo
             this.xtraTabPage27.Controls.Add(this.labelControl4);
             this.xtraTabPage27.Controls.Add(this.labelControl3);
             this.xtraTabPage27.Controls.Add(this.labelControl2);
-            this.xtraTabPage27.Controls.Add(this.txtPartenerMailBody);
+            this.xtraTabPage27.Controls.Add(this.txtPartnerMailBody);
             this.xtraTabPage27.Controls.Add(this.txtPartnerPhone);
             this.xtraTabPage27.Controls.Add(this.txtPartnerName);
             this.xtraTabPage27.Name = "xtraTabPage27";
@@ -617,12 +617,12 @@ namespace IXVONO.BelneTo
             this.labelControl2.TabIndex = 3;
             this.labelControl2.Text = "Название партнера:";
             // 
-            // txtPartenerMailBody
+            // txtPartnerMailBody
             // 
-            this.txtPartenerMailBody.Location = new System.Drawing.Point(12, 109);
-            this.txtPartenerMailBody.Name = "txtPartenerMailBody";
-            this.txtPartenerMailBody.Size = new System.Drawing.Size(403, 96);
-            this.txtPartenerMailBody.TabIndex = 2;
+            this.txtPartnerMailBody.Location = new System.Drawing.Point(12, 109);
+            this.txtPartnerMailBody.Name = "txtPartnerMailBody";
+            this.txtPartnerMailBody.Size = new System.Drawing.Size(403, 96);
+            this.txtPartnerMailBody.TabIndex = 2;
             // 
             // txtPartnerPhone
             // 
@@ -937,27 +937,27 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.eavControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tcMain)).EndInit();
             this.tcMain.ResumeLayout(false);
-            this.tpAbandon.ResumeLayout(false);
+            this.tpTransferTariffs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.eavControl4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl2)).EndInit();
-            this.tpWrongNumber.ResumeLayout(false);
+            this.tpNearestOffice.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.eavControl6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl5)).EndInit();
-            this.tpAutoAnswer.ResumeLayout(false);
+            this.tpTransferComplaints.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.eavControl12)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl13)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl10)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl9)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl8)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl7)).EndInit();
-            this.tpDropPhone.ResumeLayout(false);
+            this.tpPartnerSolution.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.eavControl11)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tpPartnerTrouble)).EndInit();
-            this.tpPartnerTrouble.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tcPartnerTrouble)).EndInit();
+            this.tcPartnerTrouble.ResumeLayout(false);
             this.xtraTabPage27.ResumeLayout(false);
             this.xtraTabPage27.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.txtPartenerMailBody.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPartnerMailBody.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPartnerPhone.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPartnerName.Properties)).EndInit();
             this.xtraTabPage19.ResumeLayout(false);
