@@ -88,7 +88,7 @@ namespace IXVONO.BelneTo
         private DevExpress.XtraEditors.TextEdit txtFisikNewComment;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavControl23;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavControl22;
-        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavWorkAddrFisic;
+        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavContractHolderFisic;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavLoginFisic;
         private DevExpress.XtraTab.XtraTabControl tcFisikSolution;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage29;
@@ -116,10 +116,10 @@ namespace IXVONO.BelneTo
         private DevExpress.XtraEditors.MemoEdit memJuridicalForwardAnother;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavControl30;
         private MailPanel mailbtnSendTTMail;
-        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavTtFio;
+        private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavTtOrganization;
         private DevExpress.XtraEditors.MemoEdit ttJurComment;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.TextEdit ttJurSubjAnoter;
+        private DevExpress.XtraEditors.TextEdit ttJurSubjAnother;
         private DevExpress.XtraEditors.LabelControl labelControl7;
         private DevExpress.XtraEditors.TextEdit ttJurNumber;
         private SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl eavTtLogin;
@@ -227,10 +227,10 @@ namespace IXVONO.BelneTo
             this.eavControl30 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.xtraTabPage24 = new DevExpress.XtraTab.XtraTabPage();
             this.mailbtnSendTTMail = new SevenCallClient.CustomControls.MailPanel();
-            this.eavTtFio = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
+            this.eavTtOrganization = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.ttJurComment = new DevExpress.XtraEditors.MemoEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
-            this.ttJurSubjAnoter = new DevExpress.XtraEditors.TextEdit();
+            this.ttJurSubjAnother = new DevExpress.XtraEditors.TextEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.ttJurNumber = new DevExpress.XtraEditors.TextEdit();
             this.eavTtLogin = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
@@ -281,7 +281,7 @@ namespace IXVONO.BelneTo
             this.eavControl32 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl23 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavControl22 = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
-            this.eavWorkAddrFisic = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
+            this.eavContractHolderFisic = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.eavLoginFisic = new SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl();
             this.xtraTabPage14 = new DevExpress.XtraTab.XtraTabPage();
             this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
@@ -353,9 +353,9 @@ namespace IXVONO.BelneTo
             this.xtraTabPage24.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mailbtnSendTTMail)).BeginInit();
             this.mailbtnSendTTMail.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.eavTtFio)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavTtOrganization)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ttJurComment.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ttJurSubjAnoter.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ttJurSubjAnother.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ttJurNumber.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTtLogin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTtAddress)).BeginInit();
@@ -404,7 +404,7 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.eavControl32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl23)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl22)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eavWorkAddrFisic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavContractHolderFisic)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavLoginFisic)).BeginInit();
             this.xtraTabPage14.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.meCallHistComment.Properties)).BeginInit();
@@ -1079,10 +1079,10 @@ namespace IXVONO.BelneTo
             // 
             this.mailbtnSendTTMail._IsActivated = false;
             this.mailbtnSendTTMail._Task_form_mail_id = 3;
-            this.mailbtnSendTTMail.Controls.Add(this.eavTtFio);
+            this.mailbtnSendTTMail.Controls.Add(this.eavTtOrganization);
             this.mailbtnSendTTMail.Controls.Add(this.ttJurComment);
             this.mailbtnSendTTMail.Controls.Add(this.labelControl6);
-            this.mailbtnSendTTMail.Controls.Add(this.ttJurSubjAnoter);
+            this.mailbtnSendTTMail.Controls.Add(this.ttJurSubjAnother);
             this.mailbtnSendTTMail.Controls.Add(this.labelControl7);
             this.mailbtnSendTTMail.Controls.Add(this.ttJurNumber);
             this.mailbtnSendTTMail.Controls.Add(this.eavTtLogin);
@@ -1096,23 +1096,23 @@ namespace IXVONO.BelneTo
             this.mailbtnSendTTMail.TabIndex = 11;
             this.mailbtnSendTTMail.Text = "Отправка e-mail";
             // 
-            // eavTtFio
+            // eavTtOrganization
             // 
-            this.eavTtFio._AllowEdit4Income = false;
-            this.eavTtFio._AnotherTxt = null;
-            this.eavTtFio._CustomCaption = "Организация";
-            this.eavTtFio._EditValue = null;
-            this.eavTtFio._GroupId = null;
-            this.eavTtFio._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Left;
-            this.eavTtFio._LinkedTabControl = null;
-            this.eavTtFio._NextTabPage = null;
-            this.eavTtFio._NextTabPagePiority = 0;
-            this.eavTtFio._TaskAttributeUid = new System.Guid("46ccb9bf-1b91-49b0-9f43-6c717a45f982");
-            this.eavTtFio.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.eavTtFio.Location = new System.Drawing.Point(10, 51);
-            this.eavTtFio.Name = "eavTtFio";
-            this.eavTtFio.Size = new System.Drawing.Size(416, 22);
-            this.eavTtFio.TabIndex = 55;
+            this.eavTtOrganization._AllowEdit4Income = false;
+            this.eavTtOrganization._AnotherTxt = null;
+            this.eavTtOrganization._CustomCaption = "Организация";
+            this.eavTtOrganization._EditValue = null;
+            this.eavTtOrganization._GroupId = null;
+            this.eavTtOrganization._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Left;
+            this.eavTtOrganization._LinkedTabControl = null;
+            this.eavTtOrganization._NextTabPage = null;
+            this.eavTtOrganization._NextTabPagePiority = 0;
+            this.eavTtOrganization._TaskAttributeUid = new System.Guid("46ccb9bf-1b91-49b0-9f43-6c717a45f982");
+            this.eavTtOrganization.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.eavTtOrganization.Location = new System.Drawing.Point(10, 51);
+            this.eavTtOrganization.Name = "eavTtOrganization";
+            this.eavTtOrganization.Size = new System.Drawing.Size(416, 22);
+            this.eavTtOrganization.TabIndex = 55;
             // 
             // ttJurComment
             // 
@@ -1136,15 +1136,15 @@ namespace IXVONO.BelneTo
             this.labelControl6.TabIndex = 54;
             this.labelControl6.Text = "Комментарий:";
             // 
-            // ttJurSubjAnoter
+            // ttJurSubjAnother
             // 
-            this.ttJurSubjAnoter.Location = new System.Drawing.Point(10, 161);
-            this.ttJurSubjAnoter.Margin = new System.Windows.Forms.Padding(4);
-            this.ttJurSubjAnoter.Name = "ttJurSubjAnoter";
-            this.ttJurSubjAnoter.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.ttJurSubjAnoter.Properties.Appearance.Options.UseFont = true;
-            this.ttJurSubjAnoter.Size = new System.Drawing.Size(416, 20);
-            this.ttJurSubjAnoter.TabIndex = 45;
+            this.ttJurSubjAnother.Location = new System.Drawing.Point(10, 161);
+            this.ttJurSubjAnother.Margin = new System.Windows.Forms.Padding(4);
+            this.ttJurSubjAnother.Name = "ttJurSubjAnother";
+            this.ttJurSubjAnother.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.ttJurSubjAnother.Properties.Appearance.Options.UseFont = true;
+            this.ttJurSubjAnother.Size = new System.Drawing.Size(416, 20);
+            this.ttJurSubjAnother.TabIndex = 45;
             // 
             // labelControl7
             // 
@@ -1200,7 +1200,7 @@ namespace IXVONO.BelneTo
             // eavJurTtSubject
             // 
             this.eavJurTtSubject._AllowEdit4Income = false;
-            this.eavJurTtSubject._AnotherTxt = this.ttJurSubjAnoter;
+            this.eavJurTtSubject._AnotherTxt = this.ttJurSubjAnother;
             this.eavJurTtSubject._CustomCaption = "";
             this.eavJurTtSubject._EditValue = null;
             this.eavJurTtSubject._GroupId = ((short)(1));
@@ -1510,7 +1510,7 @@ namespace IXVONO.BelneTo
             this.xtraTabPage4.Controls.Add(this.tcFisikSolution);
             this.xtraTabPage4.Controls.Add(this.eavControl23);
             this.xtraTabPage4.Controls.Add(this.eavControl22);
-            this.xtraTabPage4.Controls.Add(this.eavWorkAddrFisic);
+            this.xtraTabPage4.Controls.Add(this.eavContractHolderFisic);
             this.xtraTabPage4.Controls.Add(this.eavLoginFisic);
             this.xtraTabPage4.Name = "xtraTabPage4";
             this.xtraTabPage4.Size = new System.Drawing.Size(611, 415);
@@ -1816,23 +1816,23 @@ namespace IXVONO.BelneTo
             this.eavControl22.Size = new System.Drawing.Size(602, 22);
             this.eavControl22.TabIndex = 7;
             // 
-            // eavWorkAddrFisic
+            // eavContractHolderFisic
             // 
-            this.eavWorkAddrFisic._AllowEdit4Income = false;
-            this.eavWorkAddrFisic._AnotherTxt = null;
-            this.eavWorkAddrFisic._CustomCaption = "Укажате пожалуйста, на кого оформлен договор";
-            this.eavWorkAddrFisic._EditValue = null;
-            this.eavWorkAddrFisic._GroupId = null;
-            this.eavWorkAddrFisic._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Left;
-            this.eavWorkAddrFisic._LinkedTabControl = null;
-            this.eavWorkAddrFisic._NextTabPage = null;
-            this.eavWorkAddrFisic._NextTabPagePiority = 0;
-            this.eavWorkAddrFisic._TaskAttributeUid = new System.Guid("46ccb9bf-1b91-49b0-9f43-6c717a45f982");
-            this.eavWorkAddrFisic.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.eavWorkAddrFisic.Location = new System.Drawing.Point(3, 31);
-            this.eavWorkAddrFisic.Name = "eavWorkAddrFisic";
-            this.eavWorkAddrFisic.Size = new System.Drawing.Size(621, 22);
-            this.eavWorkAddrFisic.TabIndex = 7;
+            this.eavContractHolderFisic._AllowEdit4Income = false;
+            this.eavContractHolderFisic._AnotherTxt = null;
+            this.eavContractHolderFisic._CustomCaption = "Укажате пожалуйста, на кого оформлен договор";
+            this.eavContractHolderFisic._EditValue = null;
+            this.eavContractHolderFisic._GroupId = null;
+            this.eavContractHolderFisic._LabelPosition = SevenCallClient.DocumentForms.OperatorForms.EavControls.EavControl.EavLabelLocation.Left;
+            this.eavContractHolderFisic._LinkedTabControl = null;
+            this.eavContractHolderFisic._NextTabPage = null;
+            this.eavContractHolderFisic._NextTabPagePiority = 0;
+            this.eavContractHolderFisic._TaskAttributeUid = new System.Guid("46ccb9bf-1b91-49b0-9f43-6c717a45f982");
+            this.eavContractHolderFisic.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.eavContractHolderFisic.Location = new System.Drawing.Point(3, 31);
+            this.eavContractHolderFisic.Name = "eavContractHolderFisic";
+            this.eavContractHolderFisic.Size = new System.Drawing.Size(621, 22);
+            this.eavContractHolderFisic.TabIndex = 7;
             // 
             // eavLoginFisic
             // 
@@ -1966,9 +1966,9 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.mailbtnSendTTMail)).EndInit();
             this.mailbtnSendTTMail.ResumeLayout(false);
             this.mailbtnSendTTMail.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.eavTtFio)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavTtOrganization)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ttJurComment.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ttJurSubjAnoter.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ttJurSubjAnother.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ttJurNumber.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTtLogin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavTtAddress)).EndInit();
@@ -2019,7 +2019,7 @@ namespace IXVONO.BelneTo
             ((System.ComponentModel.ISupportInitialize)(this.eavControl32)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl23)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavControl22)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eavWorkAddrFisic)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.eavContractHolderFisic)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.eavLoginFisic)).EndInit();
             this.xtraTabPage14.ResumeLayout(false);
             this.xtraTabPage14.PerformLayout();
@@ -2097,7 +2097,7 @@ namespace IXVONO.BelneTo
         private void mailbtnSendTTMail__eventSendMail()
         {
             string str = "1. Имя: " + eavTtJurName._EditorGetText() +
-                         "\n2. Название организации: " + eavTtFio._EditorGetText() +
+                         "\n2. Название организации: " + eavTtOrganization._EditorGetText() +
                          "\n3. Адрес: " + eavTtAddress._EditorGetText() +
                          "\n4. Логин: " + eavTtLogin._EditorGetText() +
                          "\n5. Номер: " + ttJurNumber.Text +

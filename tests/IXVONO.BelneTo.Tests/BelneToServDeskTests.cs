@@ -111,7 +111,7 @@ namespace IXVONO.BelneTo.Tests
             _form.ShowPage("tcMain", 1);
             _form.Answer("eavControl11", 3);
             _form.Answer("eavTtJurName", "Ирина");
-            _form.Answer("eavTtFio", "ООО Ромашка");
+            _form.Answer("eavTtOrganization", "ООО Ромашка");
             _form.Answer("eavTtAddress", "пр. Победы, 3");
             _form.Answer("eavTtLogin", "romashka");
             _form.Type("ttJurNumber", "375171234567");
@@ -150,7 +150,7 @@ namespace IXVONO.BelneTo.Tests
             _form.ShowPage("tcMain", 3);
             _form.Answer("eavControl23", 4);
             _form.Answer("eavLoginFisic", "petr7");
-            _form.Answer("eavWorkAddrFisic", "Петров П.П.");
+            _form.Answer("eavContractHolderFisic", "Петров П.П.");
             _form.Answer("eavControl32", "пр. Мира, 10, кв. 5");
             string mail = _form.SendMail("mbtnAddressWorkFisic");
             Assert.Contains("MAIL hist_id=42 mail_id=6\n", mail);
